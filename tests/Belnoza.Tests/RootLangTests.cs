@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Xunit;
 using CurrentLang = Belnoza.Root.Languages.RootLang;
+using OlderLang = Sydatra.Root.Languages.RootLang;
 
 namespace Belnoza.Tests {
     public class RootLangTests {
@@ -27,6 +28,14 @@ namespace Belnoza.Tests {
             finally {
                 CurrentLang.Culture = null;
             }
+        }
+
+        [Fact]
+        public void OlderStringsAreFound() {
+            AssertEveryStringIsFound(typeof(OlderLang), 61);
+            Assert.Equal("Worktable", OlderLang.mnuScreens);
+            Assert.Equal("Loading Preferences.xml from settings...",
+                string.Format(OlderLang.dlgSplash_LoadInfos, "Preferences.xml", "settings"));
         }
     }
 }

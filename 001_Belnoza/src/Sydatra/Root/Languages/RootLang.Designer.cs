@@ -507,7 +507,7 @@ namespace Sydatra.Root.Languages {
         /// </summary>
         internal static string mnuScreens {
             get {
-                return ResourceManager.GetString("mnuView", resourceCulture);
+                return ResourceManager.GetString("mnuScreens", resourceCulture);
             }
         }
         
